@@ -131,6 +131,18 @@ namespace DTCFramework
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(103)]
         public virtual extern void DoVerb([In] int lVerb);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Enter(DActiveXCellEvents_EnterEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Enter(DActiveXCellEvents_EnterEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Exit(DActiveXCellEvents_ExitEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Exit(DActiveXCellEvents_ExitEventHandler handler);
     }
 
     /// <summary>
@@ -174,6 +186,24 @@ namespace DTCFramework
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(7)]
         public virtual extern void DeleteTags([In] int Index, [In] int Count);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Enter(DButtonCellEvents_EnterEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Enter(DButtonCellEvents_EnterEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Exit(DButtonCellEvents_ExitEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Exit(DButtonCellEvents_ExitEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Click(DButtonCellEvents_ClickEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Click(DButtonCellEvents_ClickEventHandler handler);
     }
 
     [Guid("C32CA857-C898-11CF-B04D-00C04FD61157")]
@@ -211,5 +241,11 @@ namespace DTCFramework
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void DeleteTags([In] int Index, [In] int Count);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Click(DCheckCellEvents_ClickEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Click(DCheckCellEvents_ClickEventHandler handler);
     }
 }

@@ -711,6 +711,32 @@ namespace DTCFramework {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        /// <summary>
+        /// Dispose reaches this through Object.Finalize. Under the same lock it unadvises every
+        /// sink still listed, releases the connection point and clears both fields. No exception
+        /// leaves it.
+        /// </summary>
+        ~DDTCDesignerEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        DTCFramework.DDTCDesignerEvents_SinkHelper eventSinkHelper = ((DTCFramework.DDTCDesignerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);

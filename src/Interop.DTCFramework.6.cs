@@ -185,6 +185,78 @@ namespace DTCFramework {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern DTCFramework.ChoiceFilter CreateChoiceFilter([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Type);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_CreateUI(DTCFramework.DDTCDesignerEvents_CreateUIEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CreateUI(DTCFramework.DDTCDesignerEvents_CreateUIEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_InitNew(DTCFramework.DDTCDesignerEvents_InitNewEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_InitNew(DTCFramework.DDTCDesignerEvents_InitNewEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Loaded(DTCFramework.DDTCDesignerEvents_LoadedEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Loaded(DTCFramework.DDTCDesignerEvents_LoadedEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_GetChoices(DTCFramework.DDTCDesignerEvents_GetChoicesEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GetChoices(DTCFramework.DDTCDesignerEvents_GetChoicesEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_GenerateRunTimeText(DTCFramework.DDTCDesignerEvents_GenerateRunTimeTextEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GenerateRunTimeText(DTCFramework.DDTCDesignerEvents_GenerateRunTimeTextEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Detach(DTCFramework.DDTCDesignerEvents_DetachEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Detach(DTCFramework.DDTCDesignerEvents_DetachEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ParentCollapse(DTCFramework.DDTCDesignerEvents_ParentCollapseEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ParentCollapse(DTCFramework.DDTCDesignerEvents_ParentCollapseEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ChoiceConflict(DTCFramework.DDTCDesignerEvents_ChoiceConflictEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ChoiceConflict(DTCFramework.DDTCDesignerEvents_ChoiceConflictEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Rebind(DTCFramework.DDTCDesignerEvents_RebindEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Rebind(DTCFramework.DDTCDesignerEvents_RebindEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_HostingChange(DTCFramework.DDTCDesignerEvents_HostingChangeEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_HostingChange(DTCFramework.DDTCDesignerEvents_HostingChangeEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_PrepareToSave(DTCFramework.DDTCDesignerEvents_PrepareToSaveEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PrepareToSave(DTCFramework.DDTCDesignerEvents_PrepareToSaveEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_DisplayNameChange(DTCFramework.DDTCDesignerEvents_DisplayNameChangeEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DisplayNameChange(DTCFramework.DDTCDesignerEvents_DisplayNameChangeEventHandler handler);
     }
     
     /// <summary>

@@ -69,6 +69,22 @@ namespace DTCFramework {
 	}
 
 
+	[TypeLibType( TypeLibTypeFlags.FHidden ), ClassInterface( ClassInterfaceType.None )]
+	public sealed class DCheckCellEvents_SinkHelper: DCheckCellEvents {
+		public int m_dwCookie;
+		public DCheckCellEvents_ClickEventHandler m_ClickDelegate;
+
+		public void Click( Cell theCell ) {
+			if (m_ClickDelegate != null) {
+				m_ClickDelegate.Invoke(theCell);
+				return;			}
+		}
+		internal DCheckCellEvents_SinkHelper() {
+			m_dwCookie=0;
+			m_ClickDelegate = null;
+		}
+	}
+
 	/// <summary>
 	/// Text cells raise the largest set of notifications, seven in all; each method forwards its
 	/// arguments unchanged.

@@ -106,6 +106,18 @@ namespace DTCFramework
 		[DispId(105)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void DeleteCells([In] int First, [In] int Count);
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event DPropertyPageCellEvents_EnterEventHandler Enter;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event DPropertyPageCellEvents_ExitEventHandler Exit;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event DPropertyPageCellEvents_ActivateEventHandler Activate;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event DPropertyPageCellEvents_ApplyEventHandler Apply;
 	}
 	#endregion
 }

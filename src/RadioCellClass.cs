@@ -42,6 +42,12 @@ namespace DTCFramework
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void DeleteTags([In] int Index, [In] int Count);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Click(DCheckCellEvents_ClickEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Click(DCheckCellEvents_ClickEventHandler handler);
 	}
 	#endregion
 }

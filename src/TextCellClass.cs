@@ -54,6 +54,48 @@ namespace DTCFramework
 		[DispId(203)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Select([In] int SelStart, [In] int SelEnd);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Enter(DTextCellEvents_EnterEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Enter(DTextCellEvents_EnterEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Exit(DTextCellEvents_ExitEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Exit(DTextCellEvents_ExitEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_GetChoices(DTextCellEvents_GetChoicesEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_GetChoices(DTextCellEvents_GetChoicesEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IncrementalChange(DTextCellEvents_IncrementalChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IncrementalChange(DTextCellEvents_IncrementalChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(DTextCellEvents_ChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(DTextCellEvents_ChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ChoiceChange(DTextCellEvents_ChoiceChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ChoiceChange(DTextCellEvents_ChoiceChangeEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_EnterKey(DTextCellEvents_EnterKeyEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_EnterKey(DTextCellEvents_EnterKeyEventHandler handler);
 	}
 	#endregion
 
