@@ -414,8 +414,8 @@ namespace DTCFramework {
     }
     
     /// <summary>
-    /// Deriving from Cell makes the runtime lay out Cell's members first, so this interface's own
-    /// members follow them in the vtable and must keep this order.
+    /// Managed interop gives no vtable slots for Cell's members, so AddTag, DeleteTag and
+    /// DeleteTags are declared again here first, in Cell's order; the grid's own members follow.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((
