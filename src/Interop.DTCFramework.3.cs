@@ -712,11 +712,11 @@ namespace DTCFramework {
         }
         
         /// <summary>
-        /// Dispose reaches this through Object.Finalize. Under the same lock it unadvises every
-        /// sink still listed, releases the connection point and clears both fields. No exception
-        /// leaves it.
+        /// The teardown that Dispose means: under the same lock, unadvises every sink still listed,
+        /// releases the connection point and clears both fields. No exception leaves it. C# allows
+        /// no call of a destructor, so this is a plain method named Finalize.
         /// </summary>
-        ~DDTCDesignerEvents_EventProvider() {
+        private void Finalize() {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint != null)) {
@@ -738,7 +738,7 @@ namespace DTCFramework {
         }
         
         public void Dispose() {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
