@@ -431,20 +431,20 @@ namespace DTCFramework {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void AddTag(
+        new void AddTag(
                         [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, 
                         [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void DeleteTag([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+        new void DeleteTag([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
         
         /// <summary>
         /// Index and Count are plain integers with no optional form.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void DeleteTags([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] int Count);
+        new void DeleteTags([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] int Count);
         
         /// <summary>
         /// This DispId equals one on IDesignTimeControl-unrelated IDTCDesigner; dispatch ids are
